@@ -775,6 +775,7 @@ namespace DameDesign_V0._0._0._1
                 Area_Storage_Clear_Chart(ref chart, true, "removing Storage chart...", ref statusObject);
                 StatusLabel = (ToolStripStatusLabel)statusObject;
                 Chart_FS = chart;
+                StatusLabel.Text = "Done";
             }
             catch (Exception ex)
             {
@@ -783,8 +784,6 @@ namespace DameDesign_V0._0._0._1
                 StatusLabel.Text = "!!!" + Err.Message.ToString();
                 ProjectData.ClearProjectError();
             }
-
-            StatusLabel.Text = "Done";
         }
 
         private void Area_Storage_Diagrams_Draw_Button_Click(object sender, EventArgs e)
@@ -808,8 +807,6 @@ namespace DameDesign_V0._0._0._1
             try
             {
                 StatusLabel.Text = "creating area and storage charts...";
-                Chart_FA.Visible = true;
-                Chart_FS.Visible = true;
                 y = new ArrayList((int)(Area_Storage_Curves_DataGridView.Rows.Count - 2));
                 var loopTo = (Area_Storage_Curves_DataGridView.Rows.Count - 2);
                 for (i = 0d; i <= (double)loopTo; i++)
@@ -870,12 +867,14 @@ namespace DameDesign_V0._0._0._1
                 Chart_FS.ChartAreas[0].AxisY.Interval = 5d;
                 Chart_FS.Series["V=f(H,A)"].Points.AddXY(0d, new[] { y[0] });
                 var loopTo6 = (Area_Storage_Curves_DataGridView.Rows.Count - 2);
-                for (p = 0d; p <= (double)loopTo6; p++)
+                for (p = 1d; p <= (double)loopTo6; p++)
                 {
                     Area_Storage_Curves_DataGridView.Rows[(int)Math.Round(p)].Cells[2].Value = A[(int)Math.Round(p)];
                     Chart_FS.Series["V=f(H,A)"].Points.AddXY(A[(int)Math.Round(p)], new[] { y[(int)Math.Round(p)] });
                 }
 
+                Chart_FA.Visible = true;
+                Chart_FS.Visible = true;
                 StatusLabel.Text = "Done";
             }
             catch (Exception ex)

@@ -27,11 +27,11 @@ namespace DameDesign_V0._0._0._1
                 form.Area_Storage_Diagrams_Draw_Button.PerformClick();
 
                 var rows = form.Area_Storage_Curves_DataGridView.Rows.Cast<DataGridViewRow>().Where(row => !row.IsNewRow);
-                Assert.Equal(new[] { 0d, 2d, 9d }, rows.Select(row => (double)row.Cells[2].Value));
+                Assert.Equal(new[] { 0d, 2d, 9d }, rows.Select(row => System.Convert.ToDouble(row.Cells[2].Value)));
                 var area = form.Chart_FA.Series["A=f(H)"].Points;
                 Assert.Equal(new[] { 0d, 2d, 5d }, area.Select(point => point.XValue));
                 Assert.Equal(new[] { 100d, 102d, 104d }, area.Select(point => point.YValues[0]));
-                var storage = form.Chart_FS.Series["V=f(H,A)"].Points.Skip(1);
+                var storage = form.Chart_FS.Series["V=f(H,A)"].Points;
                 Assert.Equal(new[] { 0d, 2d, 9d }, storage.Select(point => point.XValue));
                 Assert.Equal(new[] { 100d, 102d, 104d }, storage.Select(point => point.YValues[0]));
                 var axes = form.Chart_FS.ChartAreas[0];
@@ -53,6 +53,7 @@ namespace DameDesign_V0._0._0._1
                     form.Area_Storage_Diagrams_Draw_Button.PerformClick();
 
                     Assert.StartsWith("!!! Error", form.StatusLabel.Text);
+                    Assert.False(form.Chart_FA.Visible || form.Chart_FS.Visible);
                 }
             }
         }
