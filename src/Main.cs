@@ -799,43 +799,43 @@ namespace DameDesign_V0._0._0._1
             StatusLabel = (ToolStripStatusLabel)statusObject;
             Chart_FS = chart;
             double i, j, k, l;
-            ArrayList x, y, A, V;
-            double m;
+            ArrayList areas, heights, storages, layerVolumes;
+            double storage;
             int n;
             double o, p, q;
 
             try
             {
                 StatusLabel.Text = "creating area and storage charts...";
-                y = new ArrayList((int)(Area_Storage_Curves_DataGridView.Rows.Count - 2));
+                heights = new ArrayList((int)(Area_Storage_Curves_DataGridView.Rows.Count - 2));
                 var loopTo = (Area_Storage_Curves_DataGridView.Rows.Count - 2);
                 for (i = 0d; i <= (double)loopTo; i++)
-                    y.Add(Conversions.ToDouble(Area_Storage_Curves_DataGridView.Rows[(int)Math.Round(i)].Cells[0].Value));
-                x = new ArrayList((int)(Area_Storage_Curves_DataGridView.Rows.Count - 2));
+                    heights.Add(Conversions.ToDouble(Area_Storage_Curves_DataGridView.Rows[(int)Math.Round(i)].Cells[0].Value));
+                areas = new ArrayList((int)(Area_Storage_Curves_DataGridView.Rows.Count - 2));
                 var loopTo1 = (Area_Storage_Curves_DataGridView.Rows.Count - 2);
                 for (j = 0d; j <= (double)loopTo1; j++)
-                    x.Add(Conversions.ToDouble(Area_Storage_Curves_DataGridView.Rows[(int)Math.Round(j)].Cells[1].Value));
-                V = new ArrayList(Area_Storage_Curves_DataGridView.Rows.Count);
-                V.Add(0d);
+                    areas.Add(Conversions.ToDouble(Area_Storage_Curves_DataGridView.Rows[(int)Math.Round(j)].Cells[1].Value));
+                layerVolumes = new ArrayList(Area_Storage_Curves_DataGridView.Rows.Count);
+                layerVolumes.Add(0d);
                 Area_Storage_Curves_DataGridView.Rows[0].Cells[2].Value = 0;
                 var loopTo2 = (Area_Storage_Curves_DataGridView.Rows.Count - 2);
                 for (k = 1d; k <= (double)loopTo2; k++)
                 {
-                    V.Add((Conversions.ToDouble(x[(int)Math.Round(k - 1d)]) + Conversions.ToDouble(x[(int)Math.Round(k)])) / 2d * (Math.Max(Conversions.ToDouble(y[(int)Math.Round(k - 1d)]), Conversions.ToDouble(y[(int)Math.Round(k)])) - Math.Min(Conversions.ToDouble(y[(int)Math.Round(k)]), Conversions.ToDouble(y[(int)Math.Round(k - 1d)]))));
+                    layerVolumes.Add((Conversions.ToDouble(areas[(int)Math.Round(k - 1d)]) + Conversions.ToDouble(areas[(int)Math.Round(k)])) / 2d * (Math.Max(Conversions.ToDouble(heights[(int)Math.Round(k - 1d)]), Conversions.ToDouble(heights[(int)Math.Round(k)])) - Math.Min(Conversions.ToDouble(heights[(int)Math.Round(k)]), Conversions.ToDouble(heights[(int)Math.Round(k - 1d)]))));
                 }
 
                 StatusLabel.Text = "Calculating storage...";
-                A = new ArrayList(Area_Storage_Curves_DataGridView.Rows.Count - 2);
-                A.Add(0d);
+                storages = new ArrayList(Area_Storage_Curves_DataGridView.Rows.Count - 2);
+                storages.Add(0d);
                 var loopTo3 = (Area_Storage_Curves_DataGridView.Rows.Count - 2);
                 for (l = 1d; l <= (double)loopTo3; l++)
                 {
-                    m = 0d;
+                    storage = 0d;
                     n = 0;
                     var loopTo4 = (int)Math.Round(l);
                     for (n = 0; n <= loopTo4; n++)
-                        m = Conversions.ToDouble(Operators.AddObject(m, V[n]));
-                    A.Add(m);
+                        storage = Conversions.ToDouble(Operators.AddObject(storage, layerVolumes[n]));
+                    storages.Add(storage);
                 }
 
                 Chart_FA.Series.Add("A=f(H)");
@@ -844,33 +844,33 @@ namespace DameDesign_V0._0._0._1
                 Chart_FA.Series["A=f(H)"].MarkerColor = Color.Green;
                 Chart_FA.Series["A=f(H)"].Color = Color.Green;
                 Chart_FA.Series["A=f(H)"].ChartType = SeriesChartType.Spline;
-                Chart_FA.ChartAreas[0].AxisX.Minimum = Conversions.ToDouble(Enumerable.Min(Enumerable.ToList(x.ToArray())));
-                Chart_FA.ChartAreas[0].AxisX.Maximum = Conversions.ToDouble(Enumerable.Max(Enumerable.ToList(x.ToArray())));
+                Chart_FA.ChartAreas[0].AxisX.Minimum = Conversions.ToDouble(Enumerable.Min(Enumerable.ToList(areas.ToArray())));
+                Chart_FA.ChartAreas[0].AxisX.Maximum = Conversions.ToDouble(Enumerable.Max(Enumerable.ToList(areas.ToArray())));
                 Chart_FA.ChartAreas[0].AxisX.Interval = 0.5d;
-                Chart_FA.ChartAreas[0].AxisY.Minimum = Conversions.ToDouble(Enumerable.Min(Enumerable.ToList(y.ToArray())));
-                Chart_FA.ChartAreas[0].AxisY.Maximum = Conversions.ToDouble(Enumerable.Max(Enumerable.ToList(y.ToArray())));
+                Chart_FA.ChartAreas[0].AxisY.Minimum = Conversions.ToDouble(Enumerable.Min(Enumerable.ToList(heights.ToArray())));
+                Chart_FA.ChartAreas[0].AxisY.Maximum = Conversions.ToDouble(Enumerable.Max(Enumerable.ToList(heights.ToArray())));
                 Chart_FA.ChartAreas[0].AxisY.Interval = 10d;
                 var loopTo5 = (Area_Storage_Curves_DataGridView.Rows.Count - 2);
                 for (o = 0d; o <= (double)loopTo5; o++)
-                    Chart_FA.Series["A=f(H)"].Points.AddXY(x[(int)Math.Round(o)], new[] { y[(int)Math.Round(o)] });
+                    Chart_FA.Series["A=f(H)"].Points.AddXY(areas[(int)Math.Round(o)], new[] { heights[(int)Math.Round(o)] });
                 Chart_FS.Series.Add("V=f(H,A)");
                 Chart_FS.Series["V=f(H,A)"].MarkerStyle = MarkerStyle.Square;
                 Chart_FS.Series["V=f(H,A)"].MarkerSize = 4;
                 Chart_FS.Series["V=f(H,A)"].MarkerColor = Color.Blue;
                 Chart_FS.Series["V=f(H,A)"].Color = Color.Blue;
                 Chart_FS.Series["V=f(H,A)"].ChartType = SeriesChartType.Spline;
-                Chart_FS.ChartAreas[0].AxisX.Minimum = Conversions.ToDouble(Enumerable.Min(Enumerable.ToList(A.ToArray())));
-                Chart_FS.ChartAreas[0].AxisX.Maximum = Conversions.ToDouble(Enumerable.Max(Enumerable.ToList(A.ToArray())));
+                Chart_FS.ChartAreas[0].AxisX.Minimum = Conversions.ToDouble(Enumerable.Min(Enumerable.ToList(storages.ToArray())));
+                Chart_FS.ChartAreas[0].AxisX.Maximum = Conversions.ToDouble(Enumerable.Max(Enumerable.ToList(storages.ToArray())));
                 Chart_FS.ChartAreas[0].AxisX.Interval = 20d;
-                Chart_FS.ChartAreas[0].AxisY.Minimum = Conversions.ToDouble(Enumerable.Min(Enumerable.ToList(y.ToArray())));
-                Chart_FS.ChartAreas[0].AxisY.Maximum = Conversions.ToDouble(Enumerable.Max(Enumerable.ToList(y.ToArray())));
+                Chart_FS.ChartAreas[0].AxisY.Minimum = Conversions.ToDouble(Enumerable.Min(Enumerable.ToList(heights.ToArray())));
+                Chart_FS.ChartAreas[0].AxisY.Maximum = Conversions.ToDouble(Enumerable.Max(Enumerable.ToList(heights.ToArray())));
                 Chart_FS.ChartAreas[0].AxisY.Interval = 5d;
-                Chart_FS.Series["V=f(H,A)"].Points.AddXY(0d, new[] { y[0] });
+                Chart_FS.Series["V=f(H,A)"].Points.AddXY(0d, new[] { heights[0] });
                 var loopTo6 = (Area_Storage_Curves_DataGridView.Rows.Count - 2);
                 for (p = 1d; p <= (double)loopTo6; p++)
                 {
-                    Area_Storage_Curves_DataGridView.Rows[(int)Math.Round(p)].Cells[2].Value = A[(int)Math.Round(p)];
-                    Chart_FS.Series["V=f(H,A)"].Points.AddXY(A[(int)Math.Round(p)], new[] { y[(int)Math.Round(p)] });
+                    Area_Storage_Curves_DataGridView.Rows[(int)Math.Round(p)].Cells[2].Value = storages[(int)Math.Round(p)];
+                    Chart_FS.Series["V=f(H,A)"].Points.AddXY(storages[(int)Math.Round(p)], new[] { heights[(int)Math.Round(p)] });
                 }
 
                 Chart_FA.Visible = true;
