@@ -798,43 +798,34 @@ namespace DameDesign_V0._0._0._1
             Area_Storage_Clear_Chart(ref chart, true, "removing Storage chart...", ref statusObject);
             StatusLabel = (ToolStripStatusLabel)statusObject;
             Chart_FS = chart;
-            double i, j, k, l;
             ArrayList areas, heights, storages, layerVolumes;
             double storage;
-            int n;
-            double o, p, q;
 
             try
             {
                 StatusLabel.Text = "creating area and storage charts...";
                 heights = new ArrayList((int)(Area_Storage_Curves_DataGridView.Rows.Count - 2));
-                var loopTo = (Area_Storage_Curves_DataGridView.Rows.Count - 2);
-                for (i = 0d; i <= (double)loopTo; i++)
-                    heights.Add(Conversions.ToDouble(Area_Storage_Curves_DataGridView.Rows[(int)Math.Round(i)].Cells[0].Value));
+                for (int row = 0; row <= Area_Storage_Curves_DataGridView.Rows.Count - 2; row++)
+                    heights.Add(Conversions.ToDouble(Area_Storage_Curves_DataGridView.Rows[row].Cells[0].Value));
                 areas = new ArrayList((int)(Area_Storage_Curves_DataGridView.Rows.Count - 2));
-                var loopTo1 = (Area_Storage_Curves_DataGridView.Rows.Count - 2);
-                for (j = 0d; j <= (double)loopTo1; j++)
-                    areas.Add(Conversions.ToDouble(Area_Storage_Curves_DataGridView.Rows[(int)Math.Round(j)].Cells[1].Value));
+                for (int row = 0; row <= Area_Storage_Curves_DataGridView.Rows.Count - 2; row++)
+                    areas.Add(Conversions.ToDouble(Area_Storage_Curves_DataGridView.Rows[row].Cells[1].Value));
                 layerVolumes = new ArrayList(Area_Storage_Curves_DataGridView.Rows.Count);
                 layerVolumes.Add(0d);
                 Area_Storage_Curves_DataGridView.Rows[0].Cells[2].Value = 0;
-                var loopTo2 = (Area_Storage_Curves_DataGridView.Rows.Count - 2);
-                for (k = 1d; k <= (double)loopTo2; k++)
+                for (int row = 1; row <= Area_Storage_Curves_DataGridView.Rows.Count - 2; row++)
                 {
-                    layerVolumes.Add((Conversions.ToDouble(areas[(int)Math.Round(k - 1d)]) + Conversions.ToDouble(areas[(int)Math.Round(k)])) / 2d * (Math.Max(Conversions.ToDouble(heights[(int)Math.Round(k - 1d)]), Conversions.ToDouble(heights[(int)Math.Round(k)])) - Math.Min(Conversions.ToDouble(heights[(int)Math.Round(k)]), Conversions.ToDouble(heights[(int)Math.Round(k - 1d)]))));
+                    layerVolumes.Add((Conversions.ToDouble(areas[row - 1]) + Conversions.ToDouble(areas[row])) / 2d * (Math.Max(Conversions.ToDouble(heights[row - 1]), Conversions.ToDouble(heights[row])) - Math.Min(Conversions.ToDouble(heights[row]), Conversions.ToDouble(heights[row - 1]))));
                 }
 
                 StatusLabel.Text = "Calculating storage...";
                 storages = new ArrayList(Area_Storage_Curves_DataGridView.Rows.Count - 2);
                 storages.Add(0d);
-                var loopTo3 = (Area_Storage_Curves_DataGridView.Rows.Count - 2);
-                for (l = 1d; l <= (double)loopTo3; l++)
+                for (int row = 1; row <= Area_Storage_Curves_DataGridView.Rows.Count - 2; row++)
                 {
                     storage = 0d;
-                    n = 0;
-                    var loopTo4 = (int)Math.Round(l);
-                    for (n = 0; n <= loopTo4; n++)
-                        storage = Conversions.ToDouble(Operators.AddObject(storage, layerVolumes[n]));
+                    for (int layer = 0; layer <= row; layer++)
+                        storage = Conversions.ToDouble(Operators.AddObject(storage, layerVolumes[layer]));
                     storages.Add(storage);
                 }
 
@@ -850,9 +841,8 @@ namespace DameDesign_V0._0._0._1
                 Chart_FA.ChartAreas[0].AxisY.Minimum = Conversions.ToDouble(Enumerable.Min(Enumerable.ToList(heights.ToArray())));
                 Chart_FA.ChartAreas[0].AxisY.Maximum = Conversions.ToDouble(Enumerable.Max(Enumerable.ToList(heights.ToArray())));
                 Chart_FA.ChartAreas[0].AxisY.Interval = 10d;
-                var loopTo5 = (Area_Storage_Curves_DataGridView.Rows.Count - 2);
-                for (o = 0d; o <= (double)loopTo5; o++)
-                    Chart_FA.Series["A=f(H)"].Points.AddXY(areas[(int)Math.Round(o)], new[] { heights[(int)Math.Round(o)] });
+                for (int row = 0; row <= Area_Storage_Curves_DataGridView.Rows.Count - 2; row++)
+                    Chart_FA.Series["A=f(H)"].Points.AddXY(areas[row], new[] { heights[row] });
                 Chart_FS.Series.Add("V=f(H,A)");
                 Chart_FS.Series["V=f(H,A)"].MarkerStyle = MarkerStyle.Square;
                 Chart_FS.Series["V=f(H,A)"].MarkerSize = 4;
@@ -866,11 +856,10 @@ namespace DameDesign_V0._0._0._1
                 Chart_FS.ChartAreas[0].AxisY.Maximum = Conversions.ToDouble(Enumerable.Max(Enumerable.ToList(heights.ToArray())));
                 Chart_FS.ChartAreas[0].AxisY.Interval = 5d;
                 Chart_FS.Series["V=f(H,A)"].Points.AddXY(0d, new[] { heights[0] });
-                var loopTo6 = (Area_Storage_Curves_DataGridView.Rows.Count - 2);
-                for (p = 1d; p <= (double)loopTo6; p++)
+                for (int row = 1; row <= Area_Storage_Curves_DataGridView.Rows.Count - 2; row++)
                 {
-                    Area_Storage_Curves_DataGridView.Rows[(int)Math.Round(p)].Cells[2].Value = storages[(int)Math.Round(p)];
-                    Chart_FS.Series["V=f(H,A)"].Points.AddXY(storages[(int)Math.Round(p)], new[] { heights[(int)Math.Round(p)] });
+                    Area_Storage_Curves_DataGridView.Rows[row].Cells[2].Value = storages[row];
+                    Chart_FS.Series["V=f(H,A)"].Points.AddXY(storages[row], new[] { heights[row] });
                 }
 
                 Chart_FA.Visible = true;
