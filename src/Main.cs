@@ -1,5 +1,5 @@
 using System;
-using System.Collections;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
@@ -798,34 +798,34 @@ namespace DameDesign_V0._0._0._1
             Area_Storage_Clear_Chart(ref chart, true, "removing Storage chart...", ref statusObject);
             StatusLabel = (ToolStripStatusLabel)statusObject;
             Chart_FS = chart;
-            ArrayList areas, heights, storages, layerVolumes;
+            List<double> areas, heights, storages, layerVolumes;
             double storage;
 
             try
             {
                 StatusLabel.Text = "creating area and storage charts...";
-                heights = new ArrayList((int)(Area_Storage_Curves_DataGridView.Rows.Count - 2));
+                heights = new List<double>(Area_Storage_Curves_DataGridView.Rows.Count - 2);
                 for (int row = 0; row <= Area_Storage_Curves_DataGridView.Rows.Count - 2; row++)
                     heights.Add(Conversions.ToDouble(Area_Storage_Curves_DataGridView.Rows[row].Cells[0].Value));
-                areas = new ArrayList((int)(Area_Storage_Curves_DataGridView.Rows.Count - 2));
+                areas = new List<double>(Area_Storage_Curves_DataGridView.Rows.Count - 2);
                 for (int row = 0; row <= Area_Storage_Curves_DataGridView.Rows.Count - 2; row++)
                     areas.Add(Conversions.ToDouble(Area_Storage_Curves_DataGridView.Rows[row].Cells[1].Value));
-                layerVolumes = new ArrayList(Area_Storage_Curves_DataGridView.Rows.Count);
+                layerVolumes = new List<double>(Area_Storage_Curves_DataGridView.Rows.Count);
                 layerVolumes.Add(0d);
                 Area_Storage_Curves_DataGridView.Rows[0].Cells[2].Value = 0;
                 for (int row = 1; row <= Area_Storage_Curves_DataGridView.Rows.Count - 2; row++)
                 {
-                    layerVolumes.Add((Conversions.ToDouble(areas[row - 1]) + Conversions.ToDouble(areas[row])) / 2d * (Math.Max(Conversions.ToDouble(heights[row - 1]), Conversions.ToDouble(heights[row])) - Math.Min(Conversions.ToDouble(heights[row]), Conversions.ToDouble(heights[row - 1]))));
+                    layerVolumes.Add((areas[row - 1] + areas[row]) / 2d * (Math.Max(heights[row - 1], heights[row]) - Math.Min(heights[row], heights[row - 1])));
                 }
 
                 StatusLabel.Text = "Calculating storage...";
-                storages = new ArrayList(Area_Storage_Curves_DataGridView.Rows.Count - 2);
+                storages = new List<double>(Area_Storage_Curves_DataGridView.Rows.Count - 2);
                 storages.Add(0d);
                 for (int row = 1; row <= Area_Storage_Curves_DataGridView.Rows.Count - 2; row++)
                 {
                     storage = 0d;
                     for (int layer = 0; layer <= row; layer++)
-                        storage = Conversions.ToDouble(Operators.AddObject(storage, layerVolumes[layer]));
+                        storage += layerVolumes[layer];
                     storages.Add(storage);
                 }
 
@@ -835,31 +835,31 @@ namespace DameDesign_V0._0._0._1
                 Chart_FA.Series["A=f(H)"].MarkerColor = Color.Green;
                 Chart_FA.Series["A=f(H)"].Color = Color.Green;
                 Chart_FA.Series["A=f(H)"].ChartType = SeriesChartType.Spline;
-                Chart_FA.ChartAreas[0].AxisX.Minimum = Conversions.ToDouble(Enumerable.Min(Enumerable.ToList(areas.ToArray())));
-                Chart_FA.ChartAreas[0].AxisX.Maximum = Conversions.ToDouble(Enumerable.Max(Enumerable.ToList(areas.ToArray())));
+                Chart_FA.ChartAreas[0].AxisX.Minimum = areas.Min();
+                Chart_FA.ChartAreas[0].AxisX.Maximum = areas.Max();
                 Chart_FA.ChartAreas[0].AxisX.Interval = 0.5d;
-                Chart_FA.ChartAreas[0].AxisY.Minimum = Conversions.ToDouble(Enumerable.Min(Enumerable.ToList(heights.ToArray())));
-                Chart_FA.ChartAreas[0].AxisY.Maximum = Conversions.ToDouble(Enumerable.Max(Enumerable.ToList(heights.ToArray())));
+                Chart_FA.ChartAreas[0].AxisY.Minimum = heights.Min();
+                Chart_FA.ChartAreas[0].AxisY.Maximum = heights.Max();
                 Chart_FA.ChartAreas[0].AxisY.Interval = 10d;
                 for (int row = 0; row <= Area_Storage_Curves_DataGridView.Rows.Count - 2; row++)
-                    Chart_FA.Series["A=f(H)"].Points.AddXY(areas[row], new[] { heights[row] });
+                    Chart_FA.Series["A=f(H)"].Points.AddXY(areas[row], heights[row]);
                 Chart_FS.Series.Add("V=f(H,A)");
                 Chart_FS.Series["V=f(H,A)"].MarkerStyle = MarkerStyle.Square;
                 Chart_FS.Series["V=f(H,A)"].MarkerSize = 4;
                 Chart_FS.Series["V=f(H,A)"].MarkerColor = Color.Blue;
                 Chart_FS.Series["V=f(H,A)"].Color = Color.Blue;
                 Chart_FS.Series["V=f(H,A)"].ChartType = SeriesChartType.Spline;
-                Chart_FS.ChartAreas[0].AxisX.Minimum = Conversions.ToDouble(Enumerable.Min(Enumerable.ToList(storages.ToArray())));
-                Chart_FS.ChartAreas[0].AxisX.Maximum = Conversions.ToDouble(Enumerable.Max(Enumerable.ToList(storages.ToArray())));
+                Chart_FS.ChartAreas[0].AxisX.Minimum = storages.Min();
+                Chart_FS.ChartAreas[0].AxisX.Maximum = storages.Max();
                 Chart_FS.ChartAreas[0].AxisX.Interval = 20d;
-                Chart_FS.ChartAreas[0].AxisY.Minimum = Conversions.ToDouble(Enumerable.Min(Enumerable.ToList(heights.ToArray())));
-                Chart_FS.ChartAreas[0].AxisY.Maximum = Conversions.ToDouble(Enumerable.Max(Enumerable.ToList(heights.ToArray())));
+                Chart_FS.ChartAreas[0].AxisY.Minimum = heights.Min();
+                Chart_FS.ChartAreas[0].AxisY.Maximum = heights.Max();
                 Chart_FS.ChartAreas[0].AxisY.Interval = 5d;
-                Chart_FS.Series["V=f(H,A)"].Points.AddXY(0d, new[] { heights[0] });
+                Chart_FS.Series["V=f(H,A)"].Points.AddXY(0d, heights[0]);
                 for (int row = 1; row <= Area_Storage_Curves_DataGridView.Rows.Count - 2; row++)
                 {
                     Area_Storage_Curves_DataGridView.Rows[row].Cells[2].Value = storages[row];
-                    Chart_FS.Series["V=f(H,A)"].Points.AddXY(storages[row], new[] { heights[row] });
+                    Chart_FS.Series["V=f(H,A)"].Points.AddXY(storages[row], heights[row]);
                 }
 
                 Chart_FA.Visible = true;
