@@ -733,7 +733,7 @@ namespace DameDesign_V0._0._0._1
         {
         }
 
-        public void Area_Storage_Clear_Table(ref DataGridView GridView, [Optional, DefaultParameterValue(0)] ref object Form_object_to_display_message)
+        public void Area_Storage_Clear_Table(DataGridView GridView, [Optional, DefaultParameterValue(0)] object Form_object_to_display_message)
         {
             try
             {
@@ -749,7 +749,7 @@ namespace DameDesign_V0._0._0._1
             GridView.Rows.Clear();
         }
 
-        public void Area_Storage_Clear_Chart(ref Chart Chart, [Optional, DefaultParameterValue(true)] bool hide_chart, [Optional, DefaultParameterValue("")] string message_to_display, [Optional, DefaultParameterValue(0)] ref object Form_object_to_display_message)
+        public void Area_Storage_Clear_Chart(Chart Chart, [Optional, DefaultParameterValue(true)] bool hide_chart, [Optional, DefaultParameterValue("")] string message_to_display, [Optional, DefaultParameterValue(0)] object Form_object_to_display_message)
         {
             NewLateBinding.LateSet(Form_object_to_display_message, null, "Text", new object[] { message_to_display }, null, null);
             Chart.Series.Clear();
@@ -760,21 +760,9 @@ namespace DameDesign_V0._0._0._1
         {
             try
             {
-                var gridView = Area_Storage_Curves_DataGridView;
-                object statusObject = StatusLabel;
-                Area_Storage_Clear_Table(ref gridView, ref statusObject);
-                StatusLabel = (ToolStripStatusLabel)statusObject;
-                Area_Storage_Curves_DataGridView = gridView;
-                var chart = Chart_FA;
-                statusObject = StatusLabel;
-                Area_Storage_Clear_Chart(ref chart, true, "removing area chart...", ref statusObject);
-                StatusLabel = (ToolStripStatusLabel)statusObject;
-                Chart_FA = chart;
-                chart = Chart_FS;
-                statusObject = StatusLabel;
-                Area_Storage_Clear_Chart(ref chart, true, "removing Storage chart...", ref statusObject);
-                StatusLabel = (ToolStripStatusLabel)statusObject;
-                Chart_FS = chart;
+                Area_Storage_Clear_Table(Area_Storage_Curves_DataGridView, StatusLabel);
+                Area_Storage_Clear_Chart(Chart_FA, true, "removing area chart...", StatusLabel);
+                Area_Storage_Clear_Chart(Chart_FS, true, "removing Storage chart...", StatusLabel);
                 StatusLabel.Text = "Done";
             }
             catch (Exception ex)
@@ -788,16 +776,8 @@ namespace DameDesign_V0._0._0._1
 
         private void Area_Storage_Diagrams_Draw_Button_Click(object sender, EventArgs e)
         {
-            var chart = Chart_FA;
-            object statusObject = StatusLabel;
-            Area_Storage_Clear_Chart(ref chart, true, "removing area chart...", ref statusObject);
-            StatusLabel = (ToolStripStatusLabel)statusObject;
-            Chart_FA = chart;
-            chart = Chart_FS;
-            statusObject = StatusLabel;
-            Area_Storage_Clear_Chart(ref chart, true, "removing Storage chart...", ref statusObject);
-            StatusLabel = (ToolStripStatusLabel)statusObject;
-            Chart_FS = chart;
+            Area_Storage_Clear_Chart(Chart_FA, true, "removing area chart...", StatusLabel);
+            Area_Storage_Clear_Chart(Chart_FS, true, "removing Storage chart...", StatusLabel);
             List<double> areas, heights, storages, layerVolumes;
             double storage;
 
