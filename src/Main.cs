@@ -741,9 +741,7 @@ namespace DameDesign_V0._0._0._1
             }
             catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex);
                 var Err = ex;
-                ProjectData.ClearProjectError();
             }
 
             GridView.Rows.Clear();
@@ -767,10 +765,8 @@ namespace DameDesign_V0._0._0._1
             }
             catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex);
                 var Err = ex;
                 StatusLabel.Text = "!!!" + Err.Message.ToString();
-                ProjectData.ClearProjectError();
             }
         }
 
@@ -848,10 +844,8 @@ namespace DameDesign_V0._0._0._1
             }
             catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex);
                 var Err = ex;
                 StatusLabel.Text = "!!! Error: Please make sure to input numbers in the table and for floating sign use . (dot) not , (semicolon)";
-                ProjectData.ClearProjectError();
             }
         }
     }
