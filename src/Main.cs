@@ -766,7 +766,7 @@ namespace DameDesign_V0._0._0._1
             catch (Exception ex)
             {
                 var Err = ex;
-                StatusLabel.Text = "!!!" + Err.Message.ToString();
+                StatusLabel.Text = "!!!" + Err.Message;
             }
         }
 
